@@ -6,9 +6,9 @@ public class TrimProviderTests
     [Fact]
     public void AddressesThatDifferAfterAnAmpersandGetDifferentShortURLs()
     {
-        var provider = new TrimProvider();
-        var first = provider.GetShortURL("http://a.com/?a=1&b");
-        var second = provider.GetShortURL("http://a.com/?a=1&c");
+        TrimProvider provider = new TrimProvider();
+        string first = provider.GetShortURL("http://a.com/?a=1&b");
+        string second = provider.GetShortURL("http://a.com/?a=1&c");
         Assert.StartsWith("http://tr.im/", first);
         Assert.StartsWith("http://tr.im/", second);
         Assert.NotEqual(first, second);
