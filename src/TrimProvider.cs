@@ -26,7 +26,7 @@ namespace ShortURLCreator
             webRes = (HttpWebResponse)webReq.GetResponse();
 
             sr = new StreamReader(webRes.GetResponseStream());
-            response = sr.ReadToEnd();
+            using (webRes) using (sr) response = sr.ReadToEnd();
 
             XElement doc = XElement.Parse(response);
             var urls = from url in doc.Descendants("url")
